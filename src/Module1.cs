@@ -63,14 +63,14 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
 
 	unsafe internal static void DestroyLocation(TopLoc_Location* self)
 	{
-		ere((TopLoc_SListOfItemLocation*)self);
+		DestroyItemLocationList((TopLoc_SListOfItemLocation*)self);
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeDomainError()
@@ -184,7 +184,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -195,7 +195,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -206,7 +206,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -217,7 +217,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -228,7 +228,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -239,7 +239,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -250,7 +250,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -261,7 +261,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -272,7 +272,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -283,7 +283,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -294,7 +294,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -305,7 +305,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -314,7 +314,7 @@ internal partial class Module1
 	{
 	    *(long*)self = (long)thePtr;
 		if (thePtr != null)
-			iod((Standard_Transient*)thePtr);
+			AddReference((Standard_Transient*)thePtr);
 	    return self;
 	}
 
@@ -324,7 +324,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -350,7 +350,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -359,7 +359,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -368,7 +368,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -377,7 +377,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -386,7 +386,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -395,7 +395,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -404,7 +404,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -413,7 +413,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -422,7 +422,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -431,7 +431,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -440,7 +440,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -449,7 +449,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-			iod(ihandle);
+			RemoveReference(ihandle);
 		}
 	}
 
@@ -759,7 +759,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -770,7 +770,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -781,7 +781,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -792,7 +792,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -803,7 +803,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -814,7 +814,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -825,7 +825,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -836,7 +836,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -847,7 +847,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -858,7 +858,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -869,7 +869,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -880,7 +880,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -891,7 +891,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -902,7 +902,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -913,7 +913,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -924,7 +924,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -935,7 +935,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -946,7 +946,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -957,7 +957,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -968,7 +968,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -979,7 +979,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -990,7 +990,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -1001,7 +1001,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -1012,7 +1012,7 @@ internal partial class Module1
 		*(long*)self = iTKTopology;
 		if (iTKTopology != 0)
 		{
-			iod(iTKTopology);
+			AddReference(iTKTopology);
 		}
 		return self;
 	}
@@ -1027,7 +1027,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1036,7 +1036,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1045,7 +1045,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1054,7 +1054,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1063,7 +1063,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1072,7 +1072,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1081,7 +1081,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1095,7 +1095,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1109,7 +1109,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1128,7 +1128,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1147,7 +1147,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1156,7 +1156,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1165,7 +1165,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1174,7 +1174,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1183,7 +1183,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1192,7 +1192,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1201,7 +1201,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1210,7 +1210,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1219,7 +1219,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1228,7 +1228,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1237,7 +1237,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1246,7 +1246,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1255,7 +1255,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 
@@ -1264,7 +1264,7 @@ internal partial class Module1
 		ulong ihandle = *(ulong*)self;
 		if (ihandle != 0)
 		{
-		    iod(ihandle);
+		    RemoveReference(ihandle);
 		}
 	}
 

@@ -305,27 +305,27 @@ internal partial class Module1
 		NativeMemory.Free(block);
 	}
 
-	unsafe internal static void iod(long entity)
+	unsafe internal static void AddReference(long entity)
 	{
 		((Standard_Transient*)entity)->RefCount++;
 	}
 
-	unsafe internal static void iod(Standard_Transient* entity)
+	unsafe internal static void AddReference(Standard_Transient* entity)
 	{
-		iod((long)entity);
+		AddReference((long)entity);
 	}
 
-	unsafe internal static void iod(ulong entity)
+	unsafe internal static void RemoveReference(ulong entity)
 	{
 		if (--((Standard_Transient*)entity)->RefCount == 0)
 			inz((void*)entity);
 	}
 
-	unsafe internal static void ere(TopLoc_SListOfItemLocation* self)
+	unsafe internal static void DestroyItemLocationList(TopLoc_SListOfItemLocation* self)
 	{
 		ulong items = *(ulong*)self;
 		if (items != 0)
-			iod(items);
+			RemoveReference(items);
 	}
 
 	unsafe private static opencascade.ExceptionHandle* TypeHandle(int index)
