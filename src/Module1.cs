@@ -85,7 +85,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyDomainError(Standard_DomainError* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeRangeError()
@@ -100,7 +100,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyRangeError(Standard_RangeError* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeOutOfRangeError()
@@ -115,7 +115,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyOutOfRangeError(Standard_OutOfRange* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeConstructionError()
@@ -130,7 +130,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyConstructionError(Standard_ConstructionError* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeVectorMagnitudeError()
@@ -145,7 +145,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyVectorMagnitudeError(gp_VectorWithNullMagnitude* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeNoSuchObjectError()
@@ -160,7 +160,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyNoSuchObjectError(Standard_NoSuchObject* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeProgramError()
@@ -175,7 +175,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyProgramError(Standard_ProgramError* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static TopLoc_Location* CopyAssignLocation(TopLoc_Location* self, TopLoc_Location* other)
@@ -710,7 +710,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyTypeMismatchError(Standard_TypeMismatch* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static Std.AllocatorLr* ReturnLr(Std.AllocatorLr* self, Std.AllocatorLr* other)
@@ -730,7 +730,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyDimensionError(Standard_DimensionError* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeDimensionMismatchError()
@@ -745,12 +745,12 @@ internal partial class Module1
 
 	unsafe internal static void DestroyDimensionMismatchError(Standard_DimensionMismatch* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static void RaiseOutOfMemory(Standard_OutOfMemory* self)
 	{
-	    fao(self, 0L);
+	    RaiseOutOfMemory(self, 0L);
 	}
 
 	unsafe internal static opencascade.HandleLk* AssignHandleLk(opencascade.HandleLk* self, opencascade.HandleLk* theHandle)
@@ -1019,7 +1019,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyOutOfMemoryError(Standard_OutOfMemory* self)
 	{
-	    iob((Standard_Failure*)self);
+	    DestroyFailure((Standard_Failure*)self);
 	}
 
 	unsafe internal static void ReleaseHandleLk(opencascade.HandleLk* self)

@@ -390,13 +390,13 @@ internal partial class Module1
 		return TypeHandle(9);
 	}
 
-	unsafe internal static void iob(Standard_Failure* self)
+	unsafe internal static void DestroyFailure(Standard_Failure* self)
 	{
 		inz(self->Message);
 		self->Message = null;
 	}
 
-	unsafe internal static void fao(Standard_OutOfMemory* self, long message)
+	unsafe internal static void RaiseOutOfMemory(Standard_OutOfMemory* self, long message)
 	{
 		throw message != 0 ? new OutOfMemoryException(new string((sbyte*)message)) : new OutOfMemoryException();
 	}
