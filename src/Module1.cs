@@ -49,12 +49,12 @@ internal partial class Module1
 
 	unsafe internal static void FreeBlock(void* theAddress)
 	{
-		inz(theAddress);
+		Free(theAddress);
 	}
 
 	unsafe internal static void FreeBlockBuffer(void* theAddress)
 	{
-		inz(theAddress);
+		Free(theAddress);
 	}
 
 	unsafe internal static TopLoc_SListOfItemLocation* CopyAssignItemLocationList(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* Other)
@@ -493,7 +493,7 @@ internal partial class Module1
 
 	unsafe internal static sbyte* AllocateSbyteArray(Std.PointerGn* self, ulong @_Count)
 	{
-		return (sbyte*)((@_Count >= 4096) ? exk(@_Count) : ((@_Count != 0) ? @new(@_Count) : null));
+		return (sbyte*)((@_Count >= 4096) ? AllocateAligned(@_Count) : ((@_Count != 0) ? @new(@_Count) : null));
 	}
 
 	unsafe internal static Std.PointerGm* CastGcToGm(Std.AllocatorGc* self)
@@ -550,10 +550,10 @@ internal partial class Module1
 	{
 		if (@_Count > 9223372036854775807UL)
 		{
-			epn();
+			ThrowBadArrayNewLength();
 		}
 		ulong iTKTopology = @_Count * 2;
-		return (char*)((iTKTopology >= 4096) ? exk(iTKTopology) : ((iTKTopology != 0) ? @new(iTKTopology) : null));
+		return (char*)((iTKTopology >= 4096) ? AllocateAligned(iTKTopology) : ((iTKTopology != 0) ? @new(iTKTopology) : null));
 	}
 
 	unsafe internal static ulong GetGmMaxSize(Std.PointerGm* self)
@@ -631,7 +631,7 @@ internal partial class Module1
 
 	unsafe internal static void* AllocateBytesOrLarge(ulong @_Bytes)
 	{
-		return (@_Bytes >= 4096) ? exk(@_Bytes) : ((@_Bytes != 0) ? @new(@_Bytes) : null);
+		return (@_Bytes >= 4096) ? AllocateAligned(@_Bytes) : ((@_Bytes != 0) ? @new(@_Bytes) : null);
 	}
 
 	unsafe internal static void AssignCharPtr(char** _Obj, char** source)
@@ -643,7 +643,7 @@ internal partial class Module1
 	{
 		if (@_Count > 9223372036854775807UL)
 		{
-			epn();
+			ThrowBadArrayNewLength();
 		}
 		return @_Count * 2;
 	}
@@ -690,12 +690,12 @@ internal partial class Module1
 
 	unsafe internal static void* AllocateSized(ulong theSize)
 	{
-	    return iok(theSize);
+	    return Allocate(theSize);
 	}
 
 	unsafe internal static void ReleaseAddress(void* theAddress)
 	{
-	    inz(theAddress);
+	    Free(theAddress);
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeTypeMismatchError()
@@ -1341,12 +1341,12 @@ internal partial class Module1
 
 	unsafe internal static void FreeOwnedPointer(msclr.interop.details.OwnedPointerOb* self)
 	{
-		ioh(*(long*)self);
+		DeleteCharArray(*(long*)self);
 	}
 
 	unsafe internal static msclr.interop.details.OwnedPointerOb* AllocateOwnedPointer(msclr.interop.details.OwnedPointerOb* self, ulong _size)
 	{
-		*(long*)self = (long)ioj(_size);
+		*(long*)self = (long)NewCharArray(_size);
 		return self;
 	}
 

@@ -12,12 +12,12 @@ namespace msclr.interop.details
 
 internal partial class Module1
 {
-	unsafe internal static sbyte* ioj(ulong size)
+	unsafe internal static sbyte* NewCharArray(ulong size)
 	{
 		return (sbyte*)NativeMemory.Alloc((nuint)size);
 	}
 
-	unsafe internal static void ioh(long block)
+	unsafe internal static void DeleteCharArray(long block)
 	{
 		NativeMemory.Free((void*)block);
 	}

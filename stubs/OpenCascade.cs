@@ -295,12 +295,12 @@ internal partial class Module1
 	// The handles of the failures' type descriptors, in the order ewz, exa, exb, exc, exd, exe, exf, fdl, fdm, fdn.
 	unsafe private static readonly opencascade.ExceptionHandle* typeHandles = (opencascade.ExceptionHandle*)NativeMemory.AllocZeroed(10, 8);
 
-	unsafe internal static void* iok(ulong size)
+	unsafe internal static void* Allocate(ulong size)
 	{
 		return NativeMemory.Alloc((nuint)size);
 	}
 
-	unsafe internal static void inz(void* block)
+	unsafe internal static void Free(void* block)
 	{
 		NativeMemory.Free(block);
 	}
@@ -318,7 +318,7 @@ internal partial class Module1
 	unsafe internal static void RemoveReference(ulong entity)
 	{
 		if (--((Standard_Transient*)entity)->RefCount == 0)
-			inz((void*)entity);
+			Free((void*)entity);
 	}
 
 	unsafe internal static void DestroyItemLocationList(TopLoc_SListOfItemLocation* self)
@@ -333,7 +333,7 @@ internal partial class Module1
 		opencascade.ExceptionHandle* handle = typeHandles + index;
 		if (*(long*)handle == 0)
 		{
-			Standard_Type* type = (Standard_Type*)iok((ulong)sizeof(Standard_Type));
+			Standard_Type* type = (Standard_Type*)Allocate((ulong)sizeof(Standard_Type));
 			type->Transient.RefCount = 1;
 			*(long*)handle = (long)type;
 		}
@@ -392,7 +392,7 @@ internal partial class Module1
 
 	unsafe internal static void DestroyFailure(Standard_Failure* self)
 	{
-		inz(self->Message);
+		Free(self->Message);
 		self->Message = null;
 	}
 

@@ -127,12 +127,12 @@ internal partial class Module1
 	}
 
 	// The allocator's path for blocks of 4096 bytes and more; such a block is freed with NativeMemory.AlignedFree.
-	unsafe internal static void* exk(ulong bytes)
+	unsafe internal static void* AllocateAligned(ulong bytes)
 	{
 		return NativeMemory.AlignedAlloc((nuint)bytes, 32);
 	}
 
-	internal static void epn()
+	internal static void ThrowBadArrayNewLength()
 	{
 		throw new OutOfMemoryException("bad array new length");
 	}
