@@ -7,12 +7,12 @@ unsafe
 	head[0] = head[1] = (long)head;
 	long* list = stackalloc long[2] { (long)head, 0 };
 	for (int value = 1; value <= 3; value++)
-		Module1.AssignBufferFromInt((Std.BlockAllocatorRef*)list, &value);
+		Module1.PushBackInt((Std.IntList*)list, &value);
 	Console.Write($"list of {list[1]}:");
 	for (long* node = (long*)head[0]; node != head; node = (long*)node[0])
 		Console.Write($" {*(int*)(node + 2)}");
 	Console.WriteLine();
-	Module1.DestroyBuffer((Std.BlockAllocatorRef*)list);
+	Module1.DestroyIntList((Std.IntList*)list);
 
 	// Share the handle of Standard_DomainError's type descriptor.
 	opencascade.ExceptionHandle* domainError = Module1.MakeDomainError();

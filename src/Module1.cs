@@ -1375,23 +1375,23 @@ internal partial class Module1
 	    return self;
 	}
 
-	unsafe internal static void AssignBufferFromInt(Std.BlockAllocatorRef* self, int* _Val)
+	unsafe internal static void PushBackInt(Std.IntList* self, int* _Val)
 	{
-	    fhd(self, *(long*)self, _Val);
+	    InsertIntNode(self, *(long*)self, _Val);
 	}
 
-	unsafe internal static void DestroyBuffer(Std.BlockAllocatorRef* self)
+	unsafe internal static void DestroyIntList(Std.IntList* self)
 	{
-	    DestroyBufferStorage(self);
+	    DestroyIntListNodes(self);
 	}
 
-	unsafe internal static void DestroyBufferStorage(Std.BlockAllocatorRef* self)
+	unsafe internal static void DestroyIntListNodes(Std.IntList* self)
 	{
-	    fhg((Std.AllocatorBlock24*)self, *(long*)self);
+	    FreeIntNodes((Std.AllocatorBlock24*)self, *(long*)self);
 	    delete(*(long*)self, 24ul);
 	}
 
-	unsafe internal static Std.AllocatorBlock24* CastBufferToOl(Std.BlockAllocatorRef* self)
+	unsafe internal static Std.AllocatorBlock24* CastIntListToAllocator(Std.IntList* self)
 	{
 	    return (Std.AllocatorBlock24*)self;
 	}

@@ -67,7 +67,7 @@ namespace Std
 	// A std::list<int>: the head node pointer, then the element count. Its nodes are 24 bytes:
 	// next, previous, int value; the head node is a sentinel, so an empty list points it at itself.
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
-	internal struct BlockAllocatorRef
+	internal struct IntList
 	{
 	}
 
@@ -143,7 +143,7 @@ internal partial class Module1
 		return dst;
 	}
 
-	unsafe internal static void fhd(Std.BlockAllocatorRef* list, long where, int* value)
+	unsafe internal static void InsertIntNode(Std.IntList* list, long where, int* value)
 	{
 		long* node = (long*)@new(24ul);
 		long* next = (long*)where;
@@ -156,7 +156,7 @@ internal partial class Module1
 		((long*)list)[1]++;
 	}
 
-	unsafe internal static void fhg(Std.AllocatorBlock24* allocator, long head)
+	unsafe internal static void FreeIntNodes(Std.AllocatorBlock24* allocator, long head)
 	{
 		long node = *(long*)head;
 		while (node != head)

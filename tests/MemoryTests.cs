@@ -72,7 +72,7 @@ public unsafe class MemoryTests
 		foreach (int value in new[] { 10, 20, 30 })
 		{
 			int item = value;
-			Module1.AssignBufferFromInt((Std.BlockAllocatorRef*)list, &item);
+			Module1.PushBackInt((Std.IntList*)list, &item);
 		}
 
 		Assert.Equal(3L, list[1]);
@@ -82,7 +82,7 @@ public unsafe class MemoryTests
 		Assert.Equal(new[] { 10, 20, 30 }, values);
 		Assert.True((long*)((long*)head[1])[0] == head);
 
-		Module1.DestroyBuffer((Std.BlockAllocatorRef*)list);
+		Module1.DestroyIntList((Std.IntList*)list);
 	}
 
 	[Fact]
