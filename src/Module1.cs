@@ -1115,7 +1115,7 @@ internal partial class Module1
 
 	unsafe internal static IntHolderMb* AssignIntMb(IntHolderMb* self, IntHolderMb* theOther)
 	{
-	    return fcp(self, theOther);
+	    return CopyIntHolderMb(self, theOther);
 	}
 
 	unsafe internal static int ReadIntMb(IntHolderMb* self)
@@ -1134,7 +1134,7 @@ internal partial class Module1
 
 	unsafe internal static IntHolderMd* AssignIntMd(IntHolderMd* self, IntHolderMd* theOther)
 	{
-	    return fcu(self, theOther);
+	    return CopyIntHolderMd(self, theOther);
 	}
 
 	unsafe internal static int ReadIntMd(IntHolderMd* self)

@@ -401,13 +401,13 @@ internal partial class Module1
 		throw message != 0 ? new OutOfMemoryException(new string((sbyte*)message)) : new OutOfMemoryException();
 	}
 
-	unsafe internal static IntHolderMb* fcp(IntHolderMb* self, IntHolderMb* other)
+	unsafe internal static IntHolderMb* CopyIntHolderMb(IntHolderMb* self, IntHolderMb* other)
 	{
 		*(int*)self = *(int*)other;
 		return self;
 	}
 
-	unsafe internal static IntHolderMd* fcu(IntHolderMd* self, IntHolderMd* other)
+	unsafe internal static IntHolderMd* CopyIntHolderMd(IntHolderMd* self, IntHolderMd* other)
 	{
 		*(int*)self = *(int*)other;
 		return self;
