@@ -12,12 +12,12 @@ internal partial class Module1
 
 	unsafe internal static void DestroyExceptionPtr(Std.exception_ptr* self)
 	{
-		__ExceptionPtrDestroy((void*)self);
+		__ExceptionPtrDestroy(self);
 	}
 
 	unsafe internal static Std.exception_ptr* CopyAssignExceptionPtr(Std.exception_ptr* self, Std.exception_ptr* @_Rhs)
 	{
-		__ExceptionPtrCopy((void*)self, (void*)@_Rhs);
+		__ExceptionPtrCopy(self, @_Rhs);
 		return self;
 	}
 
@@ -1352,7 +1352,7 @@ internal partial class Module1
 
 	unsafe internal static sbyte* MoveSbyteRange(sbyte* _First1, sbyte* _First2, ulong _Count)
 	{
-		return (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+		return (sbyte*)memmove(_First1, _First2, _Count);
 	}
 
 	unsafe internal static Std.PointerGn* ReturnGnArg(Std.PointerGn* @_Arg)
