@@ -474,7 +474,7 @@ internal partial class Module1
 
 	unsafe internal static ulong GetDlMaxSize(Std.SizeTraitsDl* self)
 	{
-		return 9223372036854775807UL;
+		return long.MaxValue;
 	}
 
 	unsafe internal static ulong* MaxOfUlongPointers(ulong* _Left, ulong* _Right)
@@ -548,7 +548,7 @@ internal partial class Module1
 
 	unsafe internal static char* AllocateCharArray(Std.PointerGm* self, ulong @_Count)
 	{
-		if (@_Count > 9223372036854775807UL)
+		if (@_Count > long.MaxValue)
 		{
 			ThrowBadArrayNewLength();
 		}
@@ -558,7 +558,7 @@ internal partial class Module1
 
 	unsafe internal static ulong GetGmMaxSize(Std.PointerGm* self)
 	{
-		return 9223372036854775807UL;
+		return long.MaxValue;
 	}
 
 	unsafe internal static opencascade.ExceptionHandle* MakeDomainErrorBase()
@@ -641,7 +641,7 @@ internal partial class Module1
 
 	internal static ulong ComputeDoubledByteCount(ulong @_Count)
 	{
-		if (@_Count > 9223372036854775807UL)
+		if (@_Count > long.MaxValue)
 		{
 			ThrowBadArrayNewLength();
 		}
